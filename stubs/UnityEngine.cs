@@ -12,8 +12,8 @@ public record struct Vector2(float x, float y)
 
 public record struct Vector3(float x, float y, float z)
 {
-    float length => float.Sqrt(x * x + y * y + z * z);
-    public Vector3 normalized => new(x / length, y / length, z / length);
+    public Vector3 normalized => this * (1 / float.Sqrt(x * x + y * y + z * z));
+    public static Vector3 operator *(Vector3 v, float f) => new(v.x * f, v.y * f, v.z * f);
     public static Vector3 operator -(Vector3 a, Vector3 b) => new(a.x - b.x, a.y - b.y, a.z - b.z);
     public static Vector3 operator +(Vector3 a, Vector2 b) => new(a.x + b.x, a.y + b.y, a.z);
     public override string ToString() => $"({x}, {y}, {z})";

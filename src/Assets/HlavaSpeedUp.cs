@@ -17,7 +17,7 @@ public class HlavaSpeedUp : MonoBehaviour
     {
 
 
-        rb2D.linearVelocity = Vector2.Distance(cursor.position, transform.position) <= distanceToStop ? rb2D.linearVelocity : (Vector2)(cursor.position - transform.position).normalized * speed;
+        rb2D.linearVelocity = Vector2.Distance(cursor.position, transform.position) <= distanceToStop ? rb2D.linearVelocity : (cursor.position - transform.position).normalized * speed;
 
     }
 
